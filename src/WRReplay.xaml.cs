@@ -5,7 +5,7 @@ namespace WRReplay
     using System.Windows.Markup;
     
     /// <summary>
-    /// Interaction logic for UserControl1.xaml
+    /// Interaction logic for WRReplay.xaml
     /// </summary>
     public partial class WRReplay : UserControl
     {
